@@ -863,8 +863,9 @@ namespace VelriNo.Controllers
                 {
                     using (var client = model.GetBasicLibraryInstance(LoginProvider, null, request.Email, request.SubNo, out userIdentity))
                     {
-                        string strErrorMsg, strScale;
-                        int status = client.GetSVGImage(userIdentity, request.ShapeID, out strErrorMsg, out strScale);
+                        string strScale, strSVGFile;
+                        int status = client.GetSVGImage(userIdentity, request.ShapeID, out strScale, out strSVGFile);
+                        result.Data = strSVGFile;
                     }
                 }
 
