@@ -7,7 +7,11 @@ namespace VelriNo
     {
         protected void Application_Start()
         {
-            GlobalConfiguration.Configure(config => config.MapHttpAttributeRoutes());
+            GlobalConfiguration.Configure(config =>
+            {
+                config.EnableCors();
+                config.MapHttpAttributeRoutes();
+            });
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for System.Web.Http.Cors (Microsoft.AspNet.WebApi.Cors, not served here): puts the
 // Access-Control-Allow-Origin, -Headers and -Methods it is given on the responses it filters.
+using System.Net.Http;
 using System.Web.Http.Filters;
 
 namespace System.Web.Http.Cors
@@ -22,10 +23,15 @@ namespace System.Web.Http.Cors
             var response = actionExecutedContext.Response;
             if (response != null)
             {
-                response.Headers.Add("Access-Control-Allow-Origin", origins);
-                response.Headers.Add("Access-Control-Allow-Headers", headers);
-                response.Headers.Add("Access-Control-Allow-Methods", methods);
+                AddHeaders(response);
             }
+        }
+
+        internal void AddHeaders(HttpResponseMessage response)
+        {
+            response.Headers.Add("Access-Control-Allow-Origin", origins);
+            response.Headers.Add("Access-Control-Allow-Headers", headers);
+            response.Headers.Add("Access-Control-Allow-Methods", methods);
         }
     }
 }

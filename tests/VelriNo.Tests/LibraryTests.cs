@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.Json;
@@ -181,6 +182,15 @@ namespace VelriNo.Tests
             Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Origin").Single());
             Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Headers").Single());
             Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Methods").Single());
+
+            var preflight = new HttpRequestMessage(HttpMethod.Options, "GetDeviceShapes");
+            preflight.Headers.Add("Origin", "http://addin.example");
+            preflight.Headers.Add("Access-Control-Request-Method", "POST");
+            preflight.Headers.Add("Access-Control-Request-Headers", "content-type");
+            using var answer = await Api.Client.SendAsync(preflight);
+
+            Assert.Equal(HttpStatusCode.OK, answer.StatusCode);
+            Assert.Equal("*", answer.Headers.GetValues("Access-Control-Allow-Origin").Single());
         }
     }
 }
