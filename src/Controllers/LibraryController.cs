@@ -509,7 +509,7 @@ namespace VelriNo.Controllers
                 LogException(ex);
             }
 
-            return false;
+            throw new HttpResponseException(Request.CreateResponse(System.Net.HttpStatusCode.InternalServerError, result));
         }
 
         [HttpPost]

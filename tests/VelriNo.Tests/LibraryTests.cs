@@ -98,6 +98,15 @@ namespace VelriNo.Tests
         }
 
         [Fact]
+        public async Task HasRelatedDevicesReportsAFailureInsteadOfFalse()
+        {
+            using var response = await Api.Client.PostAsync("HasRelatedDevices", new StringContent("", Encoding.UTF8, "application/json"));
+
+            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            Assert.Equal("Failed", JsonDocument.Parse(await response.Content.ReadAsStringAsync()).RootElement.GetProperty("Status").GetString());
+        }
+
+        [Fact]
         public async Task StencilNameComesWithItsDownloadUrl()
         {
             var stencils = await Data("GetStencilNameByEQID", new { EQID = new[] { "EQ1003" } });
