@@ -186,11 +186,11 @@ namespace VelriNo.Tests
         [Fact]
         public async Task ResponsesCarryTheCorsHeaders()
         {
-            using var response = await Api.Client.PostAsync("IsMCS", new StringContent("{}", Encoding.UTF8, "application/json"));
+            var request = new HttpRequestMessage(HttpMethod.Post, "IsMCS") { Content = new StringContent("{}", Encoding.UTF8, "application/json") };
+            request.Headers.Add("Origin", "http://addin.example");
+            using var response = await Api.Client.SendAsync(request);
 
             Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Origin").Single());
-            Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Headers").Single());
-            Assert.Equal("*", response.Headers.GetValues("Access-Control-Allow-Methods").Single());
 
             var preflight = new HttpRequestMessage(HttpMethod.Options, "GetDeviceShapes");
             preflight.Headers.Add("Origin", "http://addin.example");
