@@ -474,15 +474,13 @@ namespace VelriNo.Controllers
             var result = new GenericResponse<string>();
             try
             {
-                bool hasRelatedDevices = false;
-
                 using (ServiceModel model = new Models.ServiceModel())
                 {
                     using (var client = model.GetBasicLibraryInstance(LoginProvider, null, request.Email, request.SubNo, out userIdentity))
                     {
-                        int ndt = 0;
-                        int status = client.GetLibraryRelatedDataCountNew(userIdentity, request.EQID, null, out ndt);
-                        return status > 0;
+                        int status;
+                        int count = client.GetLibraryRelatedDataCountNew(userIdentity, request.EQID, null, out status);
+                        return count > 0;
                     }
                 }
             }
