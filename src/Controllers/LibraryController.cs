@@ -39,10 +39,7 @@ namespace VelriNo.Controllers
             {
                 Directory.CreateDirectory(path);
             }
-            var str = DateTime.Now.Ticks;
-            string myStr = Convert.ToString(str);
-
-            using (StreamWriter sr = new StreamWriter(Path.Combine(path, "Error_ " + myStr + ".txt"), true))
+            using (StreamWriter sr = new StreamWriter(Path.Combine(path, "Error_ " + Convert.ToString(DateTime.Now.Ticks) + ".txt"), true))
             {
                 sr.WriteLine("-----------------------------------------------------------------------------");
                 sr.WriteLine("Date : " + DateTime.Now.ToString());
@@ -530,12 +527,10 @@ namespace VelriNo.Controllers
                                                     Convert.ToString(dtStencilName.Rows[0]["StencilName"]) : "";
                             bool isArchived = dtStencilName.Columns.Contains("Archived") ?
                                                     Convert.ToBoolean(dtStencilName.Rows[0]["Archived"]) : false;
-                            string url = "";
-                            url = client.GetStencilDownload(userIdentity, stencilName, isArchived);
+                            string url = client.GetStencilDownload(userIdentity, stencilName, isArchived);
                             if (url != null && url.Length > 0)
                             {
-                                var b = !(url.ToLower().Contains(".html") || url.ToLower().Contains("notfound.html"));
-                                if (b)
+                                if (!(url.ToLower().Contains(".html") || url.ToLower().Contains("notfound.html")))
                                 {
                                     dtStencilName.Columns.Add("URL");
                                     dtStencilName.Rows[0]["URL"] = url;
@@ -747,7 +742,7 @@ namespace VelriNo.Controllers
                         {
                             System.Data.DataRow dr = dtShapes.Rows[rowCounter];
 
-                            if (filterValues.Where(x => x.ToString() == Convert.ToString(dr["Description"])).Any())
+                            if (filterValues.Where(x => x == Convert.ToString(dr["Description"])).Any())
                             {
                                 dr.Delete();
                             }
@@ -856,7 +851,6 @@ namespace VelriNo.Controllers
             var result = new GenericResponse<string>();
             try
             {
-                Metafile img = null;
                 using (ServiceModel model = new Models.ServiceModel())
                 {
                     using (var client = model.GetBasicLibraryInstance(LoginProvider, null, request.Email, request.SubNo, out userIdentity))
