@@ -1050,12 +1050,12 @@ namespace VelriNo.Controllers
                     }
                 }
 
-                string sortOder = string.Join(", ", new[] { strSortColumn1, strSortColumn2, strSortColumn3, strSortColumn4 }
+                string sortOrder = string.Join(", ", new[] { strSortColumn1, strSortColumn2, strSortColumn3, strSortColumn4 }
                                                     .Where(s => !string.IsNullOrWhiteSpace(s) && !s.StartsWith(" ")));
-                if (!string.IsNullOrWhiteSpace(sortOder))
+                if (!string.IsNullOrWhiteSpace(sortOrder))
                 {
                     System.Data.DataView dv = dtInputData.DefaultView;
-                    dv.Sort = sortOder;
+                    dv.Sort = sortOrder;
                     dtReturnData = dv.ToTable();
                 }
             }
