@@ -5,7 +5,6 @@ using VelriNo.Responses;
 using System;
 using System.Data;
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
